@@ -17,7 +17,6 @@ namespace UnityEngine
 		public GameObject gameObject = new();
 		public AudioSource audio => GetComponent<AudioSource>();
 
-		// Adds the component on first use, as RequireComponent would.
 		public T GetComponent<T>() where T : Component, new()
 		{
 			if (!gameObject.components.TryGetValue(typeof(T), out var component))
@@ -25,7 +24,6 @@ namespace UnityEngine
 			return (T)component;
 		}
 
-		// Calls the script's private Start, Update or OnTriggerEnter2D by reflection, as the engine does.
 		public void SendMessage(string method, params object[] args) => GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, args);
 	}
 
